@@ -45,13 +45,19 @@ namespace Jalmenex.ModusSeries
         /// </summary>
         public bool StepForward()
         {
+            this.Tag = ListModules(this.listSelectedModule);
+            return true;
+        }
+
+        // модули серии в порядке строк списка.
+        internal static List<IModuleDescription> ListModules(DataGridView list)
+        {
             List<IModuleDescription> param = new List<IModuleDescription>();
-            foreach (DataGridViewRow dr in this.listSelectedModule.Rows)
+            foreach (DataGridViewRow dr in list.Rows)
             {
                 param.Add(dr.Tag as IModuleDescription);
             }
-            this.Tag = param;
-            return true;
+            return param;
         }
 
         public void OnSteppedFromPrevious()

@@ -1,4 +1,5 @@
 using System;
+using Jalmenex.General;
 using Nevron.UI.WinForm.Controls;
 
 namespace Jalmenex.ModusSeries
