@@ -222,6 +222,7 @@ namespace Jalmenex.ModusSeries
                     this.View.Load -= new EventHandler(View_Load);
                     this.View.MovingUp -= new EventHandler(View_MovingUp);
                     this.View.MovingDown -= new EventHandler(View_MovingDown);
+                    this.View.ModuleSelectionChanged -= new EventHandler(View_ModuleSelectionChanged);
                 }
                 this.disposed = true;
             }
