@@ -18,7 +18,7 @@ namespace Jalmenex.ModusSeries
             Page1Presenter presenter = new Page1Presenter(this);
             Managers.DisposedComponent.Register(this, () => presenter.Dispose());
             // The presenter loads the data first; the buttons then follow the loaded series.
-            this.Load += (param0, param1) => this.UpdateForm();
+            this.Load += (sender, e) => this.UpdateForm();
         }
 
         public event EventHandler ModuleSelectionChanged;

@@ -18,7 +18,7 @@ namespace Jalmenex.ModusSeries
             this.propertyGrid.BackColor = this.nuiManagerController1.Palette.Control;
             Page2Presenter presenter = new Page2Presenter(this);
             Managers.DisposedComponent.Register(this, () => presenter.Dispose());
-            this.Load += (param0, param1) =>
+            this.Load += (sender, e) =>
             {
                 // The description area of the property grid is set to 5 lines once the page has
                 // loaded.
