@@ -190,8 +190,8 @@ namespace Jalmenex.ModusSeries
         {   // добавить описание в список выбранных компонетов
             DataGridViewRow row = new DataGridViewRow();
             // Column 0 shows the module object itself. Tag keeps it for lookup on selection.
-            object[] text = new object[] { module, module.InputCount, module.OutputCount };
-            row.CreateCells(this.View.ListModule, text);
+            object[] values = new object[] { module, module.InputCount, module.OutputCount };
+            row.CreateCells(this.View.ListModule, values);
             row.Cells[0].Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             row.Tag = module;
             this.View.ListModule.Rows.Add(row);
@@ -201,9 +201,9 @@ namespace Jalmenex.ModusSeries
         {   // добавить описание в список компонетов серии
             DataGridViewRow row = new DataGridViewRow();
             // The new row is numbered count + 1, which keeps positions contiguous when appending.
-            int N = this.View.ListSelectedModule.Rows.Count + 1;
-            object[] text = new object[] { N, module };
-            row.CreateCells(this.View.ListSelectedModule, text);
+            int number = this.View.ListSelectedModule.Rows.Count + 1;
+            object[] values = new object[] { number, module };
+            row.CreateCells(this.View.ListSelectedModule, values);
             row.Cells[1].Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             row.Tag = module;
             this.View.ListSelectedModule.Rows.Add(row);

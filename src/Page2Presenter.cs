@@ -57,9 +57,9 @@ namespace Jalmenex.ModusSeries
         {
             DataGridViewRow row = new DataGridViewRow();
             // Rows are numbered 1..n in the order they are added.
-            int N = this.View.ListModule.Rows.Count + 1;
-            object[] text = new object[] { N, module };
-            row.CreateCells(this.View.ListModule, text);
+            int number = this.View.ListModule.Rows.Count + 1;
+            object[] values = new object[] { number, module };
+            row.CreateCells(this.View.ListModule, values);
             row.Cells[1].Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
            row.Tag = module;
             this.View.ListModule.Rows.Add(row);
