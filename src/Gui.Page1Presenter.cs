@@ -107,9 +107,9 @@ namespace Jalmenex.ModusSeries
                 {
                     toDown = this.View.ListSelectedModule.Rows[o.Index + 1];
                     // The cells must hold boxed int values, or the unboxing cast throws.
-                    val = (int)(toDown.Cells[0]).Value;
+                    val = (int)toDown.Cells[0].Value;
                     toDown.Cells[0].Value = val - 1;
-                    val = (int)(o.Cells[0]).Value;
+                    val = (int)o.Cells[0].Value;
                     o.Cells[0].Value = val + 1;
                     // Sorting after each swap updates the Index values used by the next iteration.
                     this.View.ListSelectedModule.Sort(this.View.ListSelectedModule.Columns[0],System.ComponentModel.ListSortDirection.Ascending);
@@ -137,9 +137,9 @@ namespace Jalmenex.ModusSeries
                 if (o.Index > 0)
                 {
                     toUp = this.View.ListSelectedModule.Rows[o.Index - 1];
-                    val = (int)(toUp.Cells[0]).Value;
+                    val = (int)toUp.Cells[0].Value;
                     toUp.Cells[0].Value = val + 1;
-                    val = (int)(o.Cells[0]).Value;
+                    val = (int)o.Cells[0].Value;
                     o.Cells[0].Value = val - 1;
                     this.View.ListSelectedModule.Sort(this.View.ListSelectedModule.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
                 }

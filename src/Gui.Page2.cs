@@ -144,7 +144,7 @@ namespace Jalmenex.ModusSeries
         public void ShowParameters(object obj)
         {
             // null hides the grid and shows the "no parameters" label instead.
-            bool visible = obj != null? true: false;
+            bool visible = obj != null;
             this.propertyGrid.Visible = visible ;
             this.labelNotParameters.Visible = !visible;
             this.propertyGrid.SelectedObject = obj;
