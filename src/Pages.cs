@@ -4,7 +4,7 @@ using Jalmenex.ExternalInterfaces;
 namespace Jalmenex.ModusSeries
 {
     /// <summary>
-    /// им¤ страниц мастера установки параметров компонента серии
+    /// имя страниц мастера установки параметров компонента серии
     /// </summary>
     [Serializable]
     public class Pages : IWizardPages
